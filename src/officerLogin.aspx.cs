@@ -4,6 +4,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using System.Web.Security;
 using MySql.Data.MySqlClient;
 namespace soltaNia
 {
@@ -35,6 +36,9 @@ namespace soltaNia
                 string password1 = "select password from ieeewebdemo.officerlogin where officerFirstName=@officerName";
                 command = new MySqlCommand(password1, connect);
                 command.Parameters.AddWithValue("@officerName", OfficerNameTextBox.Text);
+                connect.Close();
+                FormsAuthentication.SetAuthCookie(OfficerNameTextBox.Text, false);
+                Response.Redirect("welcome.aspx");
             }
         }
        

@@ -1,12 +1,17 @@
 using System;
+using System.Configuration;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using MySql.Data.MySqlClient;
 
 namespace soltaNia.Register
 {
     public partial class Register : System.Web.UI.Page
     {
+        MySqlConnection connect;
+        MySqlCommand command;
+        string queryStr;
         protected void Page_Load(object sender, EventArgs e)
         {
 
@@ -14,8 +19,19 @@ namespace soltaNia.Register
 
         protected void RegClickEvent(object sender, EventArgs e)
         {
-
-
+            if (officerPassword.Text == reEnterPassword.Text)
+            {
+                String connString = ConfigurationManager.ConnectionStrings["melvinixConnString"].ToString();
+                connect = new MySqlConnection(connString);
+                connect.Open();
+                queryStr = "INSERT INTO ieeewebdemo.officerlogin (officerFirstName, officerPassword)VALUES(@officerName, @officerPassword)";
+                command = new MySqlCommand(queryStr, connect);
+                command.Parameters.AddWithValue("@officerName", officerName.Text);
+                command.Parameters.AddWithValue("@officerPassword", officerPassword.Text);
+                command.ExecuteNonQuery();
+                connect.Close();
+                Response.Redirect("~/officerLogin.aspx");
+            }
         }
     }
 }
