@@ -26,7 +26,7 @@ check "Join stores the student" '[[ $(sql "select count(*) from \`join\` where s
 check "Join is served without the log-in view" '[[ $page == *"200 OK"* && $page != *officerLogin.aspx* ]]'
 
 page=$(post Register/Register.aspx officerReg officerName=o$run officerPassword=pw reEnterPassword=pw)
-check "Registration stores the officer and sends on to log in" '[[ $page == *"Location: /officerLogin.aspx"* && $(sql "select count(*) from officerlogin where officerFirstName=\"o$run\"") == 1 ]]'
+check "Registration stores the officer and sends on to log in" '[[ $page == *"Location: /officerLogin.aspx"* && $(sql "select count(*) from officerlogin where officerFirstName=\"o$run\"") == 1 && $(sql "select officerPassword from officerlogin where officerFirstName=\"o$run\"") != pw ]]'
 post Register/Register.aspx officerReg officerName=x$run officerPassword=pw reEnterPassword=other > /dev/null
 check "Registration with differing passwords stores nothing" '[[ $(sql "select count(*) from officerlogin where officerFirstName=\"x$run\"") == 0 ]]'
 

@@ -39,9 +39,9 @@ namespace soltaNia
             command.Parameters.AddWithValue("@firstname", firstNameTextBox.Text);
             command.Parameters.AddWithValue("@lastname", lastNameTextBox.Text);
     
-            command.ExecuteReader();
+            try { command.ExecuteReader(); }
     
-            connect.Close();
+            finally { connect.Close(); }
         }
         
     }

@@ -27,9 +27,9 @@ namespace soltaNia.Register
                 queryStr = "INSERT INTO ieeewebdemo.officerlogin (officerFirstName, officerPassword)VALUES(@officerName, @officerPassword)";
                 command = new MySqlCommand(queryStr, connect);
                 command.Parameters.AddWithValue("@officerName", officerName.Text);
-                command.Parameters.AddWithValue("@officerPassword", officerPassword.Text);
-                command.ExecuteNonQuery();
-                connect.Close();
+                command.Parameters.AddWithValue("@officerPassword", officerLogin.HashPassword(officerPassword.Text, null));
+                try { command.ExecuteNonQuery(); }
+                finally { connect.Close(); }
                 Response.Redirect("~/officerLogin.aspx");
             }
         }
